@@ -76,15 +76,12 @@ namespace cplvwdefreq_.Example
 			Show("SetDataItem", "done");
 			Show("GetVariable", oIlbo.GetVariable(sControlID));
 
-			bool bServiceResult = oCallOut.PerformTask_Start(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems);
-			ShowTask("PerformTask_Start", bServiceResult, sTargetURL);
-			bServiceResult = oCallOut.PerformTask_After_Context(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker);
-			ShowTask("PerformTask_After_Context", bServiceResult, sTargetURL);
-			bServiceResult = oCallOut.PerformTask_Before_ExecuteService(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker);
-			ShowTask("PerformTask_Before_ExecuteService", bServiceResult, sTargetURL);
+			ShowTask("PerformTask_Start", oCallOut.PerformTask_Start(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems), sTargetURL);
+			ShowTask("PerformTask_After_Context", oCallOut.PerformTask_After_Context(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), sTargetURL);
+			ShowTask("PerformTask_Before_ExecuteService", oCallOut.PerformTask_Before_ExecuteService(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker), sTargetURL);
 			string sServiceName = sControlID + sEventName;
 			Show("ExecuteService_Start(" + sServiceName + ")", oCallOut.ExecuteService_Start(ref sServiceName));
-			bServiceResult = oCallOut.ExecuteService_End(ref sServiceName);
+			bool bServiceResult = oCallOut.ExecuteService_End(ref sServiceName);
 			Show("ExecuteService_End(" + sServiceName + ")", bServiceResult);
 			ShowTask("PerformTask_After_ExecuteService", oCallOut.PerformTask_After_ExecuteService(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
 			ShowTask("PerformTask_End", oCallOut.PerformTask_End(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
