@@ -33,10 +33,7 @@ namespace cplvwdefreq_
 		{
 			try
 			{
-				IControl Control = null;
-			
-		
-				return Control;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -95,10 +92,7 @@ namespace cplvwdefreq_
 		{
 			try
 			{
-				
-				IGlobalVariable globalVariable = null;
-
-				return globalVariable;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -627,8 +621,7 @@ namespace cplvwdefreq_
 		{
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -641,8 +634,7 @@ namespace cplvwdefreq_
 		{
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -655,8 +647,7 @@ namespace cplvwdefreq_
 		{
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -669,8 +660,7 @@ namespace cplvwdefreq_
 		{
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -683,8 +673,7 @@ namespace cplvwdefreq_
 		{
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -697,8 +686,7 @@ namespace cplvwdefreq_
 		{
 			try
 			{
-				IControl control = null;
-				return control;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -948,9 +936,7 @@ namespace cplvwdefreq_
 		{
 			try
 			{
-				IGlobalVariable globalVariable = null;
-
-				return globalVariable;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -963,9 +949,7 @@ namespace cplvwdefreq_
 		{
 			try
 			{
-				IGlobalVariable globalVariable = null;
-
-				return globalVariable;
+				return null;
 			}
 			catch (Exception ex)
 			{
