@@ -2616,7 +2616,7 @@ namespace cplvwdefreq_
                 // between entries.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
             }
         }
