@@ -263,7 +263,7 @@ namespace cplvwdefreq_
         #region Constructor_Start
 
         /// <summary>
-		/// Method Cnstr_Start
+		/// Method Constructor_Start
 		/// </summary>
 		/// <param name="ref System.Collections.Generic.Dictionary<string, object>"> htContextItems</param>
 		/// <returns>Boolean</returns>
@@ -289,7 +289,7 @@ namespace cplvwdefreq_
         #region Constructor_After_AddViewInfo
 
         /// <summary>
-		/// Method Cnstr_After_AddViewInfo
+		/// Method Constructor_After_AddViewInfo
 		/// </summary>
 		/// <param name="ref System.Collections.Generic.Dictionary<string, object>"> htContextItems</param>
 		/// <returns>Boolean</returns>
@@ -313,7 +313,7 @@ namespace cplvwdefreq_
 
 
         /// <summary>
-		/// Method Cnstr_After_InitializeControls
+		/// Method Constructor_After_InitializeControls
 		/// </summary>
 		/// <param name="ref System.Collections.Generic.Dictionary<string, object>"> htContextItems</param>
 		/// <returns>Boolean</returns>
@@ -336,7 +336,7 @@ namespace cplvwdefreq_
         #region Constructor_End
 
         /// <summary>
-		/// Method Cnstr_End
+		/// Method Constructor_End
 		/// </summary>
 		/// <param name="ref System.Collections.Generic.Dictionary<string, object>"> htContextItems</param>
 		/// <returns>Boolean</returns>
